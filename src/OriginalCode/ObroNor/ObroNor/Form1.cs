@@ -20,7 +20,7 @@ namespace ObroNor
         private void Find_Num_Cameras()
         {
             numCameras = tsi.GetNumCameras(3000);
-            this.Invoke(new SimpleDelegate(FinishedSearch));
+            this.BeginInvoke(new SimpleDelegate(FinishedSearch));
         }
 
         private void FinishedSearch()
