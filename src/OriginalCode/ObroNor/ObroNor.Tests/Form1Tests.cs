@@ -111,6 +111,13 @@ namespace ObroNor.Tests
                 Assert.Equal("1", box.Text);
                 box.Text = "12.";
                 Assert.Equal("12", box.Text);
+
+                TextBox gateway = Get<TextBox>(form, "tbCamGateway4");
+                gateway.Focus();
+                gateway.Text = "25";
+                Assert.True(gateway.Focused);
+                gateway.Text = "254";
+                Assert.True(Get<Button>(form, "bnSet").Focused);
             }
         }
 

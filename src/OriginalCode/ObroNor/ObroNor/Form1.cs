@@ -244,11 +244,10 @@ namespace ObroNor
         }
         private void tbCamGateway4_TextChanged(object sender, EventArgs e)
         {
-            IPTextBox_TextChanged(tbCamGateway4, tbCamIP1);
-            bnSet.Focus();
+            IPTextBox_TextChanged(tbCamGateway4, bnSet);
         }
 
-        private void IPTextBox_TextChanged(TextBox TB1, TextBox TB2)
+        private void IPTextBox_TextChanged(TextBox TB1, Control TB2)
         {
             int val;
 
