@@ -247,7 +247,7 @@ namespace ObroNor
             IPTextBox_TextChanged(tbCamGateway4, bnSet);
         }
 
-        private void IPTextBox_TextChanged(TextBox TB1, Control TB2)
+        private void IPTextBox_TextChanged(TextBox TB1, Control NextControl)
         {
             int val;
 
@@ -259,11 +259,11 @@ namespace ObroNor
             if(TB1.Text.Contains("."))
             {
                 TB1.Text = TB1.Text.Replace(".", "");
-                TB2.Focus();
+                NextControl.Focus();
             }
             else if(TB1.Text.Length == 3)
             {
-                TB2.Focus();
+                NextControl.Focus();
             }
         }
 
